@@ -1,0 +1,17 @@
+namespace ScInterop
+{
+    using System;
+    using System.Runtime.InteropServices;
+
+
+    /// <summary>
+    /// Only a control interface is declared for zoom. No handler interface for it appears
+    /// alongside.
+    /// </summary>
+    [ComImport, TypeLibType(4304), Guid("0566F8D6-8250-44FC-9D4A-6B5D23D18237")]
+    public interface _Bar02TbrZoom01Control01II
+    {
+        [DispId(0x60030000)]
+        object ViewControlRefresh();
+    }
+}
