@@ -1,8 +1,69 @@
 namespace ScInterop
 {
     using System;
+    using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+
+    [ComImport, Guid("13AEAA39-570D-49BF-B703-2C33A327AABC"), CoClass(typeof(Bar02TbrFind01Control01IIClass)), DefaultMember("ViewControlRefresh")]
+    public interface Bar02TbrFind01Control01II : _Bar02TbrFind01Control01II
+    {
+    }
+
+    [ComImport, Guid("4004C7CA-6352-4F6E-A002-C085A0D6D4CD"), CoClass(typeof(Bar02TbrFind01Handler01IIClass)), DefaultMember("FunctionByIdBeg")]
+    public interface Bar02TbrFind01Handler01II : _Bar02TbrFind01Handler01II
+    {
+    }
+
+    [ComImport, Guid("70EB5BBC-E115-4F91-9E90-4D8BFDDDFACC"), CoClass(typeof(Bar02TbrMessage01Control01IIClass)), DefaultMember("ViewControlRefresh")]
+    public interface Bar02TbrMessage01Control01II : _Bar02TbrMessage01Control01II
+    {
+    }
+
+    [ComImport, Guid("CCEEBC9B-D12D-4840-80C2-223F226F7BA3"), CoClass(typeof(Bar02TbrMessage01Handler01IIClass)), DefaultMember("FunctionByIdBeg")]
+    public interface Bar02TbrMessage01Handler01II : _Bar02TbrMessage01Handler01II
+    {
+    }
+
+    [ComImport, Guid("AF7F3A2F-FB38-4308-9F09-2BD04B6DAA03"), CoClass(typeof(Bar02TbrOlap01Control01IIClass)), DefaultMember("ViewControlRefresh")]
+    public interface Bar02TbrOlap01Control01II : _Bar02TbrOlap01Control01II
+    {
+    }
+
+    [ComImport, Guid("EF23B006-8294-44C4-9FF7-0C179BC96096"), CoClass(typeof(Bar02TbrOlap01Handler01IIClass)), DefaultMember("FunctionByIdBeg")]
+    public interface Bar02TbrOlap01Handler01II : _Bar02TbrOlap01Handler01II
+    {
+    }
+
+    [ComImport, Guid("20C04BFE-1FA8-41E5-8BDB-95288000C1AF"), CoClass(typeof(Bar02TbrPage01Control01IIClass)), DefaultMember("ViewControlRefresh")]
+    public interface Bar02TbrPage01Control01II : _Bar02TbrPage01Control01II
+    {
+    }
+
+    [ComImport, Guid("E7BA73AA-AC74-4EC4-8C98-EE5EA985C2A9"), CoClass(typeof(Bar02TbrPage01Handler01IIClass)), DefaultMember("FunctionByIdBeg")]
+    public interface Bar02TbrPage01Handler01II : _Bar02TbrPage01Handler01II
+    {
+    }
+
+    [ComImport, Guid("6485102E-6BEA-42A3-8C48-9FD834C742AB"), CoClass(typeof(Bar02TbrSearch01Control01IIClass)), DefaultMember("ViewControlRefresh")]
+    public interface Bar02TbrSearch01Control01II : _Bar02TbrSearch01Control01II
+    {
+    }
+
+    [ComImport, Guid("BDBE03B7-8559-49D2-B1AA-88FD5CF36004"), CoClass(typeof(Bar02TbrSearch01Handler01IIClass)), DefaultMember("FunctionByIdBeg")]
+    public interface Bar02TbrSearch01Handler01II : _Bar02TbrSearch01Handler01II
+    {
+    }
+
+    [ComImport, Guid("0566F8D6-8250-44FC-9D4A-6B5D23D18237"), CoClass(typeof(Bar02TbrZoom01Control01IIClass)), DefaultMember("ViewControlRefresh")]
+    public interface Bar02TbrZoom01Control01II : _Bar02TbrZoom01Control01II
+    {
+    }
+
+    [ComImport, Guid("8E97F931-C1E4-44E9-BE37-65F0288BE47E"), CoClass(typeof(Bar02TbrZoom01Handler01IIClass)), DefaultMember("FunctionByIdBeg")]
+    public interface Bar02TbrZoom01Handler01II : _Bar02TbrZoom01Handler01II
+    {
+    }
 
     /// <summary>
     /// ComImport with an empty body binds this class to the registered coclass by GUID. Creating it

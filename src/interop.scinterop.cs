@@ -145,6 +145,7 @@ namespace ScInterop
         public virtual extern object ToolbarFilter01DataStart([In] bool yes);
     }
 
+#if false // declared in _Bar02ClientII.cs
     /// <summary>
     /// The order of members in this interface fixes their vtable slots, because a ComImport
     /// interface with no InterfaceType attribute is treated as dual. Inserting, removing or
@@ -203,6 +204,7 @@ namespace ScInterop
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarFilter01DataStart(bool yes);
     }
+#endif
 
     /// <summary>
     /// This class reuses the GUID of the public Bar02TbrAction01Control01II interface. Activation
@@ -220,6 +222,7 @@ namespace ScInterop
         public virtual extern object ViewControlRefresh();
     }
 
+#if false // declared in _Bar02TbrAction01Control01II.cs
     [CoClass(typeof(Bar02TbrAction01Control01IIClass))]
     [ComImport, Guid("957964FE-0B59-4C52-AAC4-3A03EA7817D7")]
     public interface _Bar02TbrAction01Control01II
@@ -227,6 +230,7 @@ namespace ScInterop
         [return: MarshalAs(UnmanagedType.Struct)]
         object ViewControlRefresh();
     }
+#endif
 
     /// <summary>
     /// This is the creatable action-toolbar handler. It holds only the members shared by every
@@ -257,6 +261,7 @@ namespace ScInterop
         public virtual extern object ToolbarFloatSwitchClickHandler();
     }
 
+#if false // declared in _Bar02TbrAction01Handler01II.cs
     /// <summary>
     /// The members here are read by vtable position, so their order must stay as listed.
     /// FunctionByIdBeg has to remain the first slot, FunctionByIdEnd the second and
@@ -278,7 +283,9 @@ namespace ScInterop
         [return: MarshalAs(UnmanagedType.Struct)]
         object ToolbarDummy01ClickHandler();
     }
+#endif
 
+#if false // declared in _Bar02TbrButton01Control01II.cs
     [CoClass(typeof(Bar02TbrButton01Control01IIClass))]
     [DefaultMember("ViewControlRefresh"), ComImport, Guid("8ACF8062-3989-49D7-A53E-EB34C1EB3726")]
     public interface _Bar02TbrButton01Control01II
@@ -286,6 +293,7 @@ namespace ScInterop
         [return: MarshalAs(UnmanagedType.Struct)]
         object ViewControlRefresh();
     }
+#endif
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("24847936-09DD-4392-A726-E95404BAAD91")]
     public class Bar02TbrButton01Control01IIClass : _Bar02TbrButton01Control01II, Bar02TbrButton01Control01II
@@ -331,6 +339,7 @@ namespace ScInterop
         public virtual extern object ButtonCloseClickHandler();
     }
 
+#if false // declared in _Bar02TbrButton01Handler01II.cs
     /// <summary>
     /// Slot order in this interface runs from the two FunctionById methods, through the three
     /// toolbar handlers, to the four button handlers. Each position matches the DispId the class
@@ -360,7 +369,9 @@ namespace ScInterop
         [return: MarshalAs(UnmanagedType.Struct)]
         object ButtonCloseClickHandler();
     }
+#endif
 
+#if false // declared in _Bar02TbrCulture01Control01II.cs
     [TypeLibType(TypeLibTypeFlags.FCanCreate), CoClass(typeof(Bar02TbrCulture01Control01IIClass)), Guid("82566FC7-9720-4183-A60A-C7A8CFC5ED2B"), ComImport, DefaultMember("ViewControlRefresh")]
     public interface _Bar02TbrCulture01Control01II
     {
@@ -368,7 +379,9 @@ namespace ScInterop
         [return: MarshalAs(UnmanagedType.Struct)]
         object ViewControlRefresh();
     }
+#endif
 
+#if false // declared in _Bar02TbrCulture01Handler01II.cs
     /// <summary>
     /// The TypeLibType FCanCreate flag and the CoClass link let C# code write `new
     /// Bar02TbrCulture01Handler01II()`. That creates Bar02TbrCulture01Handler01IIClass through COM
@@ -403,6 +416,7 @@ namespace ScInterop
         [return: MarshalAs(UnmanagedType.Struct)]
         object CultureApplyClickHandler();
     }
+#endif
 
     [ComImport, Guid("14914DCA-984A-4697-B471-682CDE9226E9"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class Bar02TbrCulture01Control01IIClass : _Bar02TbrCulture01Control01II, Bar02TbrCulture01Control01II
@@ -486,6 +500,7 @@ namespace ScInterop
         public virtual extern object FactSaveClickHandler();
     }
 
+#if false // declared in _Bar02TbrFact01Control01II.cs
     /// <summary>
     /// This interface and the public Bar02TbrFact01Control01II interface declare the same GUID. Any
     /// QueryInterface for that IID therefore resolves to a single COM interface, so keep the two
@@ -498,7 +513,9 @@ namespace ScInterop
         [return: MarshalAs(UnmanagedType.Struct)]
         object ViewControlRefresh();
     }
+#endif
 
+#if false // declared in _Bar02TbrFact01Handler01II.cs
     /// <summary>
     /// DispIds 0x60030005 to 0x60030009 are the fact actions, in add, delete, modify, view, save
     /// order. Late-bound callers address them by these numbers, so the numbers must match the ones
@@ -538,6 +555,7 @@ namespace ScInterop
         [return: MarshalAs(UnmanagedType.Struct)]
         object FactSaveClickHandler();
     }
+#endif
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("294D324E-4376-486C-8D31-630E275EC6F4"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class Bar02TbrFilter01Control01IIClass : _Bar02TbrFilter01Control01II, Bar02TbrFilter01Control01II
@@ -589,6 +607,7 @@ namespace ScInterop
         public virtual extern object FilterSaveAsClickHandler();
     }
 
+#if false // declared in _Bar02TbrFilter01Control01II.cs
     /// <summary>
     /// This interface declares the same GUID as Bar02TbrFilter01Control01IIClass. Treat both values
     /// as one identifier when registering or looking up the type.
@@ -600,7 +619,9 @@ namespace ScInterop
         [return: MarshalAs(UnmanagedType.Struct)]
         object ViewControlRefresh();
     }
+#endif
 
+#if false // declared in _Bar02TbrFilter01Handler01II.cs
     /// <summary>
     /// The filter actions take DispIds 0x60030005 to 0x6003000a, and save-as is the sixth and last.
     /// A new action would take 0x6003000b and be appended after FilterSaveAsClickHandler, both here
@@ -643,4 +664,5 @@ namespace ScInterop
         [return: MarshalAs(UnmanagedType.Struct)]
         object FilterSaveAsClickHandler();
     }
+#endif
 }
