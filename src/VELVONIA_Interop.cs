@@ -77,13 +77,13 @@ namespace ScInterop
         /// The DispId must equal the one in the type library. Late-bound callers dispatch by this
         /// number, not by name. The result is returned as a VARIANT and surfaces here as object.
         /// </summary>
-        [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ViewControlRefresh();
     }
 
     /// <summary>
-    /// Every handler class shares DispIds 0x60020000 to 0x60020004 for the same five common
-    /// members. Members specific to a toolbar continue the sequence from 0x60020005.
+    /// Every handler class shares DispIds 0x60030000 to 0x60030004 for the same five common
+    /// members. Members specific to a toolbar continue the sequence from 0x60030005.
     /// </summary>
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("F9C68DC3-1980-4CB5-A805-BC8B765608E3"), ClassInterface(ClassInterfaceType.None)]
     public class Bar02TbrFind01Handler01IIClass : _Bar02TbrFind01Handler01II, Bar02TbrFind01Handler01II
@@ -92,194 +92,194 @@ namespace ScInterop
         /// Beg and End take the same FunctionId and are expected to be called as a pair around one
         /// function. The order between them is not enforced on this side.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object FunctionByIdBeg([In] int FunctionId);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030001)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object FunctionByIdEnd([In] int FunctionId);
         /// <summary>
         /// The extern declarations in all these classes have no managed body. Their order and
         /// signatures must mirror the interface's vtable order, because calls through the
         /// implemented interfaces go by slot.
         /// </summary>
-        [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x60030002), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ToolbarDummy01ClickHandler();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030003)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ToolbarShowSwitchClickHandler();
-        [DispId(0x60020004), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x60030004), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ToolbarFloatSwitchClickHandler();
-        [DispId(0x60020005), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x60030005), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object FindPreviousClickHandler();
-        [DispId(0x60020006), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x60030006), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object FindNextClickHandler();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020007)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030007)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object FindAllClickHandler();
-        [DispId(0x60020008), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x60030008), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ReplacePreviousClickHandler();
-        [DispId(0x60020009), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x60030009), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ReplaceNextClickHandler();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000a)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000a)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ReplaceAllClickHandler();
     }
 
     /// <summary>
-    /// Like every control class here, this exposes only ViewControlRefresh at DispId 0x60020000. It
+    /// Like every control class here, this exposes only ViewControlRefresh at DispId 0x60030000. It
     /// differs from the other control classes only in GUID.
     /// </summary>
     [ComImport, Guid("063DBB94-0C4B-439E-ACAF-03C3B8FF3F58"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class Bar02TbrMessage01Control01IIClass : _Bar02TbrMessage01Control01II, Bar02TbrMessage01Control01II
     {
-        [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ViewControlRefresh();
     }
 
     [ComImport, Guid("737BEF50-38F7-4142-B3FA-B34363D49E40"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class Bar02TbrMessage01Handler01IIClass : _Bar02TbrMessage01Handler01II, Bar02TbrMessage01Handler01II
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object FunctionByIdBeg([In] int FunctionId);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030001)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object FunctionByIdEnd([In] int FunctionId);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ToolbarDummy01ClickHandler();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030003)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ToolbarShowSwitchClickHandler();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030004)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ToolbarFloatSwitchClickHandler();
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("1684DAA4-8D63-4C63-80B1-E862ADED74B2"), ClassInterface(ClassInterfaceType.None)]
     public class Bar02TbrOlap01Control01IIClass : _Bar02TbrOlap01Control01II, Bar02TbrOlap01Control01II
     {
-        [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ViewControlRefresh();
     }
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("E8E2EB3D-3B7B-473F-92FE-036649E92D76"), ClassInterface(ClassInterfaceType.None)]
     public class Bar02TbrOlap01Handler01IIClass : _Bar02TbrOlap01Handler01II, Bar02TbrOlap01Handler01II
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object FunctionByIdBeg([In] int FunctionId);
-        [DispId(0x60020001), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x60030001), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object FunctionByIdEnd([In] int FunctionId);
-        [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x60030002), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ToolbarDummy01ClickHandler();
-        [DispId(0x60020003), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x60030003), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ToolbarShowSwitchClickHandler();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030004)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ToolbarFloatSwitchClickHandler();
         /// <summary>
-        /// The Layout handlers take DispIds 0x60020005 to 0x6002000b in declaration order.
+        /// The Layout handlers take DispIds 0x60030005 to 0x6003000b in declaration order.
         /// Inserting a member shifts the vtable slot of every later one.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030005)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object LayoutApplyClickHandler();
-        [DispId(0x60020006), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x60030006), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object LayoutAddClickHandler();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020007)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030007)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object LayoutDeleteClickHandler();
-        [DispId(0x60020008), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x60030008), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object LayoutModifyClickHandler();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030009)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object LayoutSaveClickHandler();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6002000a)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003000a)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object LayoutMeasureClickHandler();
-        [DispId(0x6002000b), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x6003000b), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object LayoutFactClickHandler();
     }
 
     [ComImport, Guid("9470ADD2-13CA-49A1-A805-FE09BC38B45F"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class Bar02TbrPage01Control01IIClass : _Bar02TbrPage01Control01II, Bar02TbrPage01Control01II
     {
-        [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ViewControlRefresh();
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("176D8907-4AD2-45AD-A02C-FB79C8E693F8"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class Bar02TbrPage01Handler01IIClass : _Bar02TbrPage01Handler01II, Bar02TbrPage01Handler01II
     {
-        [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object FunctionByIdBeg([In] int FunctionId);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030001)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object FunctionByIdEnd([In] int FunctionId);
-        [DispId(0x60020002), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x60030002), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ToolbarDummy01ClickHandler();
-        [DispId(0x60020003), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x60030003), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ToolbarShowSwitchClickHandler();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030004)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ToolbarFloatSwitchClickHandler();
         /// <summary>
-        /// The Page handlers occupy 0x60020005 to 0x60020009. Keep the declaration order aligned
+        /// The Page handlers occupy 0x60030005 to 0x60030009. Keep the declaration order aligned
         /// with the interface.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030005)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object PageApplyClickHandler();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030006)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object PagePreviousClickHandler();
-        [DispId(0x60020007), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x60030007), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object PageNextClickHandler();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020008)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030008)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object PageFirstClickHandler();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020009)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030009)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object PageLastClickHandler();
     }
 
     [ComImport, Guid("B468930B-AD3B-46F5-83A7-4171D836E473"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class Bar02TbrSearch01Control01IIClass : _Bar02TbrSearch01Control01II, Bar02TbrSearch01Control01II
     {
-        [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ViewControlRefresh();
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("64FDAE0E-961C-4392-B503-A511EBFF8FB6")]
     public class Bar02TbrSearch01Handler01IIClass : _Bar02TbrSearch01Handler01II, Bar02TbrSearch01Handler01II
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object FunctionByIdBeg([In] int FunctionId);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030001)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object FunctionByIdEnd([In] int FunctionId);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ToolbarDummy01ClickHandler();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030003)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ToolbarShowSwitchClickHandler();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030004)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ToolbarFloatSwitchClickHandler();
         /// <summary>
-        /// The Search handlers occupy 0x60020005 and 0x60020006.
+        /// The Search handlers occupy 0x60030005 and 0x60030006.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030005)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object SearchAddClickHandler();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020006)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030006)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object SearchSwitchClickHandler();
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("BEF0E287-F194-4001-8643-ECF333B5C032")]
     public class Bar02TbrZoom01Control01IIClass : _Bar02TbrZoom01Control01II, Bar02TbrZoom01Control01II
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020000)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ViewControlRefresh();
     }
 
     [ComImport, Guid("2B9A528C-3E27-4A6C-88B9-394C38B5C033"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class Bar02TbrZoom01Handler01IIClass : _Bar02TbrZoom01Handler01II, Bar02TbrZoom01Handler01II
     {
-        [DispId(0x60020000), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object FunctionByIdBeg([In] int FunctionId);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020001)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030001)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object FunctionByIdEnd([In] int FunctionId);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020002)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030002)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ToolbarDummy01ClickHandler();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020003)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030003)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ToolbarShowSwitchClickHandler();
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020004)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030004)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ToolbarFloatSwitchClickHandler();
         /// <summary>
-        /// The Zoom handlers occupy 0x60020005 to 0x60020007.
+        /// The Zoom handlers occupy 0x60030005 to 0x60030007.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60020005)][return: MarshalAs(UnmanagedType.Struct)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030005)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ZoomApplyClickHandler();
-        [DispId(0x60020006), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x60030006), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ZoomMinusClickHandler();
-        [DispId(0x60020007), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
+        [DispId(0x60030007), MethodImpl(MethodImplOptions.InternalCall)][return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object ZoomPlusClickHandler();
     }
 

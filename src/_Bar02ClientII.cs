@@ -14,7 +14,8 @@ namespace ScInterop
     {
         /// <summary>
         /// Pairs always put the handler on the odd DispId and the data on the next even one.
-        /// Reordering members does not matter, but changing a DispId does.
+        /// The interface is dual, so the member order fixes the vtable slots: neither the order
+        /// nor a DispId may change.
         /// </summary>
         [DispId(1610809389)]
         [return: MarshalAs(UnmanagedType.Struct)]

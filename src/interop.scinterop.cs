@@ -10,57 +10,57 @@ namespace ScInterop
     /// CoClass lets `new Bar02ClientII()` create Bar02ClientIIClass. DefaultMember names the member
     /// that late-bound callers reach when they use the object without a member name.
     /// </summary>
-    [ComImport, CoClass(typeof(Bar02ClientIIClass)), DefaultMember("ViewControlStart"), Guid("95567E70-73F7-4135-9623-250A324FFD8B")]
+    [ComImport, CoClass(typeof(Bar02ClientIIClass)), DefaultMember("ToolbarOlap01HandlerStart"), Guid("5E896BE8-4F3E-4CF5-8411-B959D68CB208")]
     public interface Bar02ClientII : _Bar02ClientII
     {
     }
 
-    [ComImport, Guid("E8972C03-BA84-45C6-B397-789CA0EDD4F3"), CoClass(typeof(Bar02TbrAction01Control01IIClass)), DefaultMember("ViewControlRefresh")]
+    [ComImport, Guid("2D862159-1D57-4188-87C9-924DF4C2730A"), CoClass(typeof(Bar02TbrAction01Control01IIClass)), DefaultMember("ViewControlRefresh")]
     public interface Bar02TbrAction01Control01II : _Bar02TbrAction01Control01II
     {
     }
 
-    [ComImport, DefaultMember("FunctionByIdBeg"), Guid("DFC76240-1A92-4820-BE5A-244A978F1F8A"), CoClass(typeof(Bar02TbrAction01Handler01IIClass))]
+    [ComImport, DefaultMember("FunctionByIdBeg"), Guid("D70F2349-A87D-469F-A07D-0FAB34B10D72"), CoClass(typeof(Bar02TbrAction01Handler01IIClass))]
     public interface Bar02TbrAction01Handler01II : _Bar02TbrAction01Handler01II
     {
     }
 
-    [CoClass(typeof(Bar02TbrButton01Control01IIClass)), DefaultMember("ViewControlRefresh"), ComImport, Guid("410A7C39-7B38-408D-9AF2-5BE51BA223CA")]
+    [CoClass(typeof(Bar02TbrButton01Control01IIClass)), DefaultMember("ViewControlRefresh"), ComImport, Guid("49593555-0EF5-4A97-89CF-5301A01A0360")]
     public interface Bar02TbrButton01Control01II : _Bar02TbrButton01Control01II
     {
     }
 
-    [CoClass(typeof(Bar02TbrButton01Handler01IIClass)), Guid("6479D7ED-2063-4E9E-B287-48B19D0E0508"), DefaultMember("FunctionByIdBeg"), ComImport]
+    [CoClass(typeof(Bar02TbrButton01Handler01IIClass)), Guid("CA793AE2-7E8B-460F-8A8E-16F6F33080B9"), DefaultMember("FunctionByIdBeg"), ComImport]
     public interface Bar02TbrButton01Handler01II : _Bar02TbrButton01Handler01II
     {
     }
 
-    [ComImport, CoClass(typeof(Bar02TbrCulture01Control01IIClass)), DefaultMember("ViewControlRefresh"), Guid("9C5B0124-D018-40BE-9A5F-04F8191BAAB9")]
+    [ComImport, CoClass(typeof(Bar02TbrCulture01Control01IIClass)), DefaultMember("ViewControlRefresh"), Guid("75E9C6CE-BD99-4833-B667-6AFE1E037CDC")]
     public interface Bar02TbrCulture01Control01II : _Bar02TbrCulture01Control01II
     {
     }
 
-    [CoClass(typeof(Bar02TbrCulture01Handler01IIClass)), Guid("E2F472B2-F25A-4839-8481-2B222A69BAC0"), ComImport, DefaultMember("FunctionByIdBeg")]
+    [CoClass(typeof(Bar02TbrCulture01Handler01IIClass)), Guid("F3A11701-78EB-4D9B-AC08-D98DB152DB97"), ComImport, DefaultMember("FunctionByIdBeg")]
     public interface Bar02TbrCulture01Handler01II : _Bar02TbrCulture01Handler01II
     {
     }
 
-    [DefaultMember("ViewControlRefresh"), CoClass(typeof(Bar02TbrFact01Control01IIClass)), ComImport, Guid("F0DEFFE3-88FA-429F-906F-F80E21B8B4B0")]
+    [DefaultMember("ViewControlRefresh"), CoClass(typeof(Bar02TbrFact01Control01IIClass)), ComImport, Guid("4DDA86F8-F3E2-4B7D-AF5B-07551B9D4040")]
     public interface Bar02TbrFact01Control01II : _Bar02TbrFact01Control01II
     {
     }
 
-    [ComImport, DefaultMember("FunctionByIdBeg"), CoClass(typeof(Bar02TbrFact01Handler01IIClass)), Guid("F6470F56-22FE-47C6-8675-730A86D799CF")]
+    [ComImport, DefaultMember("FunctionByIdBeg"), CoClass(typeof(Bar02TbrFact01Handler01IIClass)), Guid("96A9F46C-A9FB-4B55-BE76-E13651463664")]
     public interface Bar02TbrFact01Handler01II : _Bar02TbrFact01Handler01II
     {
     }
 
-    [DefaultMember("ViewControlRefresh"), ComImport, CoClass(typeof(Bar02TbrFilter01Control01IIClass)), Guid("AA70603E-45CE-4050-9F17-61984F9F7CE6")]
+    [DefaultMember("ViewControlRefresh"), ComImport, CoClass(typeof(Bar02TbrFilter01Control01IIClass)), Guid("261B47C9-68EB-4A64-86DC-B8E04C73F8F5")]
     public interface Bar02TbrFilter01Control01II : _Bar02TbrFilter01Control01II
     {
     }
 
-    [CoClass(typeof(Bar02TbrFilter01Handler01IIClass)), Guid("DED1F724-ED38-43AD-A26F-05EB50EDEFBB"), ComImport, DefaultMember("FunctionByIdBeg")]
+    [CoClass(typeof(Bar02TbrFilter01Handler01IIClass)), Guid("8416FCEB-0599-4A19-8C40-2A63DD722943"), ComImport, DefaultMember("FunctionByIdBeg")]
     public interface Bar02TbrFilter01Handler01II : _Bar02TbrFilter01Handler01II
     {
     }
@@ -207,8 +207,8 @@ namespace ScInterop
 #endif
 
     /// <summary>
-    /// This class reuses the GUID of the public Bar02TbrAction01Control01II interface. Activation
-    /// uses this class GUID, so changing either value changes which COM object is created.
+    /// This is the creatable action-toolbar control. Activation uses this class GUID, so changing
+    /// it changes which COM object is created.
     /// </summary>
     [ComImport, Guid("E8972C03-BA84-45C6-B397-789CA0EDD4F3"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class Bar02TbrAction01Control01IIClass : _Bar02TbrAction01Control01II, Bar02TbrAction01Control01II

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using ScInterop;
 using ScInteropServer;
@@ -54,6 +55,28 @@ namespace ScInterop.Tests
                 (() => client.ToolbarSearch01DataStart(false), "ToolbarSearch01DataStart(False)"),
                 (() => client.ToolbarFilter01HandlerStart(true), "ToolbarFilter01HandlerStart(True)"),
                 (() => client.ToolbarFilter01DataStart(false), "ToolbarFilter01DataStart(False)"));
+        }
+
+        /// <summary>
+        /// What jobs 1 to 3 and 13 rest on: the server answers for each coclass interface's IID,
+        /// which a caller's cast of a COM object to it asks for; its DefaultMember names a member;
+        /// and each member of the class keeps the DispId of the interface member it implements.
+        /// </summary>
+        [Fact]
+        public void CoclassesAgreeWithTheirDefaultInterfaces()
+        {
+            foreach (var coclass in typeof(Bar02ClientII).Assembly.GetTypes().Where(t => t.IsInterface && t.IsDefined(typeof(CoClassAttribute), false)))
+            {
+                var defaultInterface = coclass.GetInterfaces().Single();
+                var instance = Activator.CreateInstance(coclass.GetCustomAttribute<CoClassAttribute>().CoClass);
+                Marshal.Release(Marshal.GetComInterfaceForObject(instance, coclass));
+                var defaultMember = coclass.GetCustomAttribute<DefaultMemberAttribute>();
+                if (defaultMember != null)
+                    Assert.NotNull(defaultInterface.GetMethod(defaultMember.MemberName));
+                var map = instance.GetType().GetInterfaceMap(defaultInterface);
+                Assert.Equal(map.InterfaceMethods.Select(m => m.GetCustomAttribute<DispIdAttribute>().Value),
+                    map.TargetMethods.Select(m => m.GetCustomAttribute<DispIdAttribute>().Value));
+            }
         }
 
         [Fact]
