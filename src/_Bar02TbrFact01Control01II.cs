@@ -6,10 +6,9 @@ namespace ScInterop
 
     /// <summary>
     /// The GUID must match the interface id in the registered type library, or casting the COM
-    /// object to this interface fails. TypeLibType 4304 combines the Hidden, Dual, NonExtensible
-    /// and Dispatchable flags.
+    /// object to this interface fails.
     /// </summary>
-    [ComImport, Guid("4DDA86F8-F3E2-4B7D-AF5B-07551B9D4040"), TypeLibType(4304)]
+    [ComImport, Guid("4DDA86F8-F3E2-4B7D-AF5B-07551B9D4040"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Bar02TbrFact01Control01II
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace ScInterop
     /// Every handler interface repeats the same first five members at DispIds 0x60030000 to
     /// 0x60030004. Toolbar-specific buttons start at 0x60030005.
     /// </summary>
-    [ComImport, TypeLibType(4304), Guid("96A9F46C-A9FB-4B55-BE76-E13651463664")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("96A9F46C-A9FB-4B55-BE76-E13651463664")]
     public interface _Bar02TbrFact01Handler01II
     {
         /// <summary>

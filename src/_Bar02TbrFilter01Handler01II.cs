@@ -8,7 +8,7 @@ namespace ScInterop
     /// The filter handler has the shared first five members plus six filter buttons, ending at
     /// 0x6003000a.
     /// </summary>
-    [ComImport, Guid("8416FCEB-0599-4A19-8C40-2A63DD722943"), TypeLibType(4304)]
+    [ComImport, Guid("8416FCEB-0599-4A19-8C40-2A63DD722943"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Bar02TbrFilter01Handler01II
     {
         [DispId(0x60030000)]

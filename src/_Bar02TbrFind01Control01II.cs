@@ -4,7 +4,7 @@ namespace ScInterop
     using System.Runtime.InteropServices;
 
 
-    [ComImport, Guid("13AEAA39-570D-49BF-B703-2C33A327AABC"), TypeLibType(4304)]
+    [ComImport, Guid("13AEAA39-570D-49BF-B703-2C33A327AABC"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Bar02TbrFind01Control01II
     {
         [DispId(0x60030000)]

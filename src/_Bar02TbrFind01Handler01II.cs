@@ -8,7 +8,7 @@ namespace ScInterop
     /// The find handler keeps the shared prefix, then three find and three replace actions in fixed
     /// order.
     /// </summary>
-    [ComImport, TypeLibType(4304), Guid("4004C7CA-6352-4F6E-A002-C085A0D6D4CD")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("4004C7CA-6352-4F6E-A002-C085A0D6D4CD")]
     public interface _Bar02TbrFind01Handler01II
     {
         [DispId(0x60030000)]

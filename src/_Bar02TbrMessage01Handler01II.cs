@@ -7,7 +7,7 @@ namespace ScInterop
     /// <summary>
     /// The message handler has only the five shared members and no toolbar-specific buttons.
     /// </summary>
-    [ComImport, TypeLibType(4304), Guid("CCEEBC9B-D12D-4840-80C2-223F226F7BA3")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("CCEEBC9B-D12D-4840-80C2-223F226F7BA3")]
     public interface _Bar02TbrMessage01Handler01II
     {
         [DispId(0x60030000)]

@@ -8,7 +8,7 @@ namespace ScInterop
     /// Each control interface is bound by its own GUID, so a shared base interface cannot replace
     /// these declarations.
     /// </summary>
-    [ComImport, Guid("AF7F3A2F-FB38-4308-9F09-2BD04B6DAA03"), TypeLibType(4304)]
+    [ComImport, Guid("AF7F3A2F-FB38-4308-9F09-2BD04B6DAA03"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Bar02TbrOlap01Control01II
     {
         [DispId(0x60030000)]

@@ -7,7 +7,7 @@ namespace ScInterop
     /// <summary>
     /// The layout handler is the largest, running up to 0x6003000b.
     /// </summary>
-    [ComImport, Guid("EF23B006-8294-44C4-9FF7-0C179BC96096"), TypeLibType(4304)]
+    [ComImport, Guid("EF23B006-8294-44C4-9FF7-0C179BC96096"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _Bar02TbrOlap01Handler01II
     {
         [DispId(0x60030000)]

@@ -8,7 +8,7 @@ namespace ScInterop
     /// This is the paging control. Refresh lives at the same DispId as in every other control
     /// interface.
     /// </summary>
-    [ComImport, TypeLibType(4304), Guid("20C04BFE-1FA8-41E5-8BDB-95288000C1AF")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("20C04BFE-1FA8-41E5-8BDB-95288000C1AF")]
     public interface _Bar02TbrPage01Control01II
     {
         [DispId(0x60030000)]

@@ -8,7 +8,7 @@ namespace ScInterop
     /// The paging handler puts Apply first, then navigation in the order previous, next, first,
     /// last.
     /// </summary>
-    [ComImport, TypeLibType(4304), Guid("E7BA73AA-AC74-4EC4-8C98-EE5EA985C2A9")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("E7BA73AA-AC74-4EC4-8C98-EE5EA985C2A9")]
     public interface _Bar02TbrPage01Handler01II
     {
         [DispId(0x60030000)]

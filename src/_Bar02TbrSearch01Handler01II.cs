@@ -7,7 +7,7 @@ namespace ScInterop
     /// <summary>
     /// The search handler adds two buttons after the shared prefix.
     /// </summary>
-    [ComImport, TypeLibType(4304), Guid("BDBE03B7-8559-49D2-B1AA-88FD5CF36004")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("BDBE03B7-8559-49D2-B1AA-88FD5CF36004")]
     public interface _Bar02TbrSearch01Handler01II
     {
         [DispId(0x60030000)]

@@ -7,7 +7,7 @@ namespace ScInterop
     /// <summary>
     /// The zoom handler adds three buttons after the shared prefix.
     /// </summary>
-    [ComImport, TypeLibType(4304), Guid("8E97F931-C1E4-44E9-BE37-65F0288BE47E")]
+    [ComImport, TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), Guid("8E97F931-C1E4-44E9-BE37-65F0288BE47E")]
     public interface _Bar02TbrZoom01Handler01II
     {
         [DispId(0x60030000)]
